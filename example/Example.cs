@@ -1,4 +1,5 @@
 #:project ../src
+#:property WarningLevel=0
 using System;
 using System.Xml.Serialization;
 using ElriFen.SolutionInstaller.WebConfigModification;
